@@ -342,10 +342,10 @@ namespace SaigakClient
     //////////Win32.cs/////////////
     public class Win32
     {
-        [DllImport("Kernel32.dll", EntryPoint = "GetPrivateProfileString", CharSet = CharSet.Auto)]
+        [DllImport("Kernel32.dll", EntryPoint = "GetPrivateProfileString", CharSet = CharSet.Unicode)]
         public static extern int GetPrivateProfileString(string sSection, string sKey, string sDefault, string sString, int iSize, string sFile);
 
-        [DllImport("Kernel32.dll", EntryPoint = "WritePrivateProfileString", CharSet = CharSet.Auto)]
+        [DllImport("Kernel32.dll", EntryPoint = "WritePrivateProfileString", CharSet = CharSet.Unicode)]
         public static extern bool WritePrivateProfileString(string sSection, string sKey, string sString, string sFile);
     }
 }

@@ -18,7 +18,7 @@ namespace SaigakClient
         private void addArcFrm_Load(object sender, EventArgs e)
         {
             //создаем корневою дерикторию
-            DirectoryInfo di = new DirectoryInfo(Application.StartupPath + @"\output\");
+            DirectoryInfo di = new DirectoryInfo(Application.StartupPath + @"\Output\");
 
             // Without the output folder there is nothing to show, so the window reports it and
             // closes.
@@ -26,7 +26,7 @@ namespace SaigakClient
             {
                 try
                 {
-                    //добавляем папку корня System.Windows.Forms.Application.StartupPath + @"\output\"
+                    //добавляем папку корня System.Windows.Forms.Application.StartupPath + @"\Output\"
                     tvDirXml.Nodes.Add(di.Name);
 
                     //папка открыта
