@@ -113,7 +113,7 @@ namespace SaigakClient.Tests
             }
             Assert.Contains("kVersion=2", File.ReadAllText(IniPath));
             Assert.Equal("2", main.listNameOu.Items[0].SubItems[6].Text);
-            Assert.Equal(0, main.listStudentData.Items.Count);
+            Assert.Empty(main.listStudentData.Items);
             Assert.False(main.groupBox1.Enabled);
         }
 

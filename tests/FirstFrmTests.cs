@@ -39,7 +39,7 @@ namespace SaigakClient.Tests
 
             first.mtxtKodOu.Text = "999999";
             KeyUp(first.mtxtKodOu, Keys.D9);
-            Assert.Equal(0, first._cbNameOu.Items.Count);
+            Assert.Empty(first._cbNameOu.Items);
             Assert.Equal("", first._cbNameOu.Text);
         }
 
@@ -98,7 +98,7 @@ namespace SaigakClient.Tests
             Click(first, "btnCancel");
 
             Assert.True(first.IsDisposed);
-            Assert.Equal(0, Application.OpenForms.Count);
+            Assert.Empty(Application.OpenForms);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace SaigakClient.Tests
             // the first window only hides, so closing this one ends the program
             main.Close();
             Application.DoEvents();
-            Assert.Equal(0, Application.OpenForms.Count);
+            Assert.Empty(Application.OpenForms);
         }
 
         [Fact]
