@@ -197,10 +197,11 @@ namespace SaigakClient
             DialogResult d;
             Ionic.Zip.ZipFile zip;
 
-            // Name is school code, district, version and the culture's short date. For example,
-            // kodOu "123456", Raion "05" and Version "2" give "123456_05_2_" followed by the date
-            // and ".zip". This means only one archive per set of values per day.
-            FileName = kodOu + "_" + Raion + "_" + Version + "_" + DateTime.Now.ToShortDateString() + ".zip";
+            // Name is school code, district, version and the date as dd.MM.yyyy, whatever the
+            // culture, so no slash turns into a folder. For example, kodOu "123456", Raion "05"
+            // and Version "2" give "123456_05_2_" followed by the date and ".zip". This means only
+            // one archive per set of values per day.
+            FileName = kodOu + "_" + Raion + "_" + Version + "_" + DateTime.Now.ToString("dd.MM.yyyy") + ".zip";
             PathArc = Application.StartupPath + "\\Arc\\" + FileName;
 
             //проверка наличия архива с таким именем
@@ -226,6 +227,8 @@ namespace SaigakClient
                 //создание архива
                 using(zip = new Ionic.Zip.ZipFile(PathArc))
                 {
+                    // Set before the files are added: each entry takes the level when it is added.
+                    zip.CompressionLevel = Ionic.Zlib.CompressionLevel.BestCompression;
                     //помещение файлов в архив
                     foreach (String str in listFiles)
                     {
@@ -243,7 +246,6 @@ namespace SaigakClient
                         zip.AddFile(str, "");
                     }
 
-                    zip.CompressionLevel = Ionic.Zlib.CompressionLevel.BestCompression;
                     // The archive is written to disk only here. If anything above fails, nothing
                     // is saved and null is returned.
                     zip.Save();

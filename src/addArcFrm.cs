@@ -59,8 +59,8 @@ namespace SaigakClient
                             //добавление папки
                             TreeNode trd = new TreeNode();
                             trd = tvDirXml.Nodes[0].Nodes.Add(di1.Name);
-                            // Folder nodes also get image 0.
-                            trd.ImageIndex = trd.SelectedImageIndex = 0;
+                            // Folder nodes get image 1, the folder icon.
+                            trd.ImageIndex = trd.SelectedImageIndex = 1;
 
                             //добавление файлов для папки
                             FileInfo[] fileinfo = di1.GetFiles();
@@ -100,6 +100,7 @@ namespace SaigakClient
             {
                 ListViewItem lf = new ListViewItem(tvDirXml.SelectedNode.Text);
                 lf.ImageIndex = 0;
+                lf.Tag = tvDirXml.SelectedNode.FullPath;
 
                 // With an empty list there is nothing to compare, so the item is added straight
                 // away.
@@ -126,6 +127,7 @@ namespace SaigakClient
             {
                 ListViewItem lf = new ListViewItem(tvDirXml.SelectedNode.Text);
                 lf.ImageIndex = 0;
+                lf.Tag = tvDirXml.SelectedNode.FullPath;
 
                 if (listFiles.Items.Count != 0)
                 {
@@ -154,6 +156,7 @@ namespace SaigakClient
                 //добавление узлов в дирикторию
                 ListViewItem lf = new ListViewItem(tn.Text);
                 lf.ImageIndex = 0;
+                lf.Tag = tn.FullPath;
 
                 listFiles.Items.Add(lf);
             }
@@ -200,10 +203,10 @@ namespace SaigakClient
         }
 
         /// <summary>
-        /// Packs the listed names from the output folder into an archive, then stores the next
-        /// version number and clears the main window's pupil list. The owner must be a MainFrm
-        /// whose listNameOu has a first row with at least seven subitems, or the cast or indexing
-        /// throws.
+        /// Packs the listed files from the output folder and its subfolders into an archive, then
+        /// stores the next version number and, once the archive is written, clears the main
+        /// window's pupil list. The owner must be a MainFrm whose listNameOu has a first row with
+        /// at least seven subitems, or the cast or indexing throws.
         /// </summary>
         private void btnCreateArc_Click(object sender, EventArgs e)
         {
@@ -216,9 +219,9 @@ namespace SaigakClient
            //добавляем каждый элемент в список файлов для архива
             foreach (ListViewItem lv in listFiles.Items)
             {
-                // List items hold only the node text, so files from a subfolder are looked up
-                // directly under Output and the subfolder name is lost.
-                fileSendArc.Add(Application.StartupPath + @"\Output\" + lv.Text);
+                // Each item keeps its node's path in the tree, which starts at the Output node, so
+                // a file from a subfolder is looked up in that subfolder.
+                fileSendArc.Add(Application.StartupPath + @"\" + lv.Tag);
             }
 
             //проверяем файлы для архивирования и если да то архивируем
@@ -238,11 +241,11 @@ namespace SaigakClient
             {
                 lblArcComplete.Text = "";
                 lblArcComplete.Text = "Архив: " + PathArc + " успешно создан.";
-            }
 
-            // This reset runs even when no files were listed and nothing was archived.
-            m.listStudentData.Items.Clear();
-            m.groupBox1.Enabled = false;
+                // The pupil list is reset only once an archive was written.
+                m.listStudentData.Items.Clear();
+                m.groupBox1.Enabled = false;
+            }
             // Reads the version back from the ini file, so the main window shows the value just
             // written rather than a counter kept in memory.
             m.listNameOu.Items[0].SubItems[6].Text = ini.ReadIni("sVersion", "kVersion", Application.StartupPath + @"\Settings\Settings.ini");

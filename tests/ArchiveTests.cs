@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Ionic.Zip;
 using Xunit;
@@ -14,7 +16,7 @@ namespace SaigakClient.Tests
 
         static string ArcPath(string version)
         {
-            return Path.Combine(Dir, "Arc", "081401_13_" + version + "_" + DateTime.Now.ToShortDateString() + ".zip");
+            return Path.Combine(Dir, "Arc", "081401_13_" + version + "_" + DateTime.Now.ToString("dd.MM.yyyy") + ".zip");
         }
 
         /// <summary>Opens the archive as an archiver that reads names in cp866, the code page CreateArc writes them in.</summary>
@@ -78,6 +80,7 @@ namespace SaigakClient.Tests
                 tree.Insert(0, tv.Nodes[0].Text);
 
                 Click(frm, "btnCreateArc");
+                steps.Add(main.listStudentData.Items.Count.ToString());
                 tv.SelectedNode = tv.Nodes[0].Nodes[0];
                 Click(frm, "btnAddCurrent");
                 Click(frm, "btnAddCurrent");
@@ -91,6 +94,8 @@ namespace SaigakClient.Tests
                 Click(frm, "btnRemoveAll");
                 steps.Add(list());
                 Raise(tv, "OnDoubleClick", EventArgs.Empty);
+                tv.SelectedNode = tv.Nodes[0].Nodes[1].Nodes[0];
+                Click(frm, "btnAddCurrent");
                 steps.Add(list());
                 Click(frm, "btnCreateArc");
                 steps.Add(Find<Label>(frm, "lblArcComplete").Text);
@@ -98,18 +103,23 @@ namespace SaigakClient.Tests
             });
             OnMessage(DialogResult.OK);
             OnMessage(DialogResult.OK);
-            Click(main, "btnArc");
+            // A culture whose short date has slashes must not turn them into folders.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try { Click(main, "btnArc"); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             Assert.Equal(new[] { "Output", "081401_3А.xml/", "old/a.xml" }, tree);
-            Assert.Equal(new[] { "081401_3А.xml", "", "081401_3А.xml,old", "", "081401_3А.xml", "Архив: " + Path.GetFileName(ArcPath("1")) + " успешно создан." }, steps);
+            Assert.Equal(new[] { "1", "081401_3А.xml", "", "081401_3А.xml,old", "", "081401_3А.xml,a.xml", "Архив: " + Path.GetFileName(ArcPath("1")) + " успешно создан." }, steps);
             Assert.Contains("ни одного файла", Messages[0]);
             Assert.Contains("Не выбран элемент", Messages[1]);
             using (ZipFile zip = Open(ArcPath("1")))
             {
-                ZipEntry entry = zip.Entries.Single();
-                Assert.Equal("081401_3А.xml", entry.FileName);
+                Assert.Equal(new[] { "081401_3А.xml", "a.xml" }, zip.Entries.Select(e => e.FileName));
+                ZipEntry entry = zip["081401_3А.xml"];
                 Assert.Equal(EncryptionAlgorithm.WinZipAes256, entry.Encryption);
                 Assert.Equal(File.ReadAllText(Path.Combine(Dir, "Output", "081401_3А.xml")), Read(entry));
+                Assert.Equal("<a/>", Read(zip["a.xml"]));
             }
             Assert.Contains("kVersion=2", File.ReadAllText(IniPath));
             Assert.Equal("2", main.listNameOu.Items[0].SubItems[6].Text);
