@@ -30,8 +30,7 @@ namespace SaigakClient
 		void FirstFrmLoad(object sender, EventArgs e)
 		{
 			string pathIni = Application.StartupPath + "\\Settings\\Settings.ini";
-			bool v = File.Exists(pathIni);
-			if (v == false)
+			if (File.Exists(pathIni) == false)
 			{
 				MessageBox.Show("Поврежден или отсутствует конфигурационный файл \\Settings\\Settings.ini. Дальнейшая работа программы не возможна, обратитесь к администратору.", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				Application.Exit();
@@ -43,8 +42,7 @@ namespace SaigakClient
 					// fires and the remaining fields stay unread. A stored -1 leaves the district
 					// unselected.
 					cbRaion.SelectedIndex = Convert.ToInt32(ini.ReadIni("sRaion", "kRaion", pathIni));
-					v = ini.ReadIni("sNameOu", "kNameOu", pathIni) != "";
-					if (v == true) 
+					if (ini.ReadIni("sNameOu", "kNameOu", pathIni) != "")
 					{
 						// Only the saved name is put back, as a single item, so the icon logic
 						// below sees a filled name before any code lookup has run.
@@ -63,42 +61,37 @@ namespace SaigakClient
 			dsNameOu.ReadXml(Application.StartupPath + "\\NameOu.xml");
 			
 			//raion
-			v = cbRaion.SelectedIndex == -1;
 			// Image index 0 is the exclamation icon and 1 is the ok icon, as keyed in ilOkError;
 			// every check in this form uses that order.
-			if (v == true) pbRaion.Image = ilOkError.Images[0];
+			if (cbRaion.SelectedIndex == -1) pbRaion.Image = ilOkError.Images[0];
 			else
 			{
 				pbRaion.Image = ilOkError.Images[1];
 			}
 			
 			//pbNameOU
-			v = _cbNameOu.Text.Trim() == "";
-			if (v == true) pbNameOu.Image = ilOkError.Images[0];
+			if (_cbNameOu.Text.Trim() == "") pbNameOu.Image = ilOkError.Images[0];
 			else
 			{
 				pbNameOu.Image = ilOkError.Images[1];
 			}
 			
 			//pbKodOu
-			v = mtxtKodOu.Text.Trim() == "";
-			if (v == true) pbKodOu.Image = ilOkError.Images[0];
+			if (mtxtKodOu.Text.Trim() == "") pbKodOu.Image = ilOkError.Images[0];
 			else
 			{
 				pbKodOu.Image = ilOkError.Images[1];
 			}
 			
 			//pbFioPrepod
-			v = txtFioPrepod.Text.Trim() == "";
-			if (v == true) pbFioPrepod.Image = ilOkError.Images[0];
+			if (txtFioPrepod.Text.Trim() == "") pbFioPrepod.Image = ilOkError.Images[0];
 			else
 			{
 				pbFioPrepod.Image = ilOkError.Images[1];
 			}
 			
 			//pbClass
-			v = cbClass.SelectedIndex == -1;
-			if (v == true) pbClass.Image = ilOkError.Images[0];
+			if (cbClass.SelectedIndex == -1) pbClass.Image = ilOkError.Images[0];
 			else
 			{
 				pbClass.Image = ilOkError.Images[1];
@@ -144,7 +137,6 @@ namespace SaigakClient
 							f.Show(this);
 							this.Hide();
 						}
-						else break;
 					break;
 				default:
 					WriteIni();
@@ -205,13 +197,11 @@ namespace SaigakClient
 		{
 			// The mask "000000" pads the text while digits are missing, so Length == 6 is what
 			// marks a complete code; Trim alone does not.
-			bool v = mtxtKodOu.Text.Trim() != "" && mtxtKodOu.Text.Length == 6;
-			if (v == true) 
+			if (mtxtKodOu.Text.Trim() != "" && mtxtKodOu.Text.Length == 6)
 				{
 					// The name is auto-selected only when the lookup found entries; an incomplete
 					// code clears the name selection and its icon.
-					v = _cbNameOu.Items.Count != 0;
-					if (v == true) 
+					if (_cbNameOu.Items.Count != 0)
 					{
 						pbNameOu.Image = ilOkError.Images[1];
 						_cbNameOu.SelectedIndex = 0;
