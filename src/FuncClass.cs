@@ -66,15 +66,12 @@ namespace SaigakClient
         /// ученика, 3 если не заполнено одно из полей задачника</returns>
         public Int32 ValidateAddStudentData(bool ignoreLastName)
         {
-            // The checks run in order and the first failure sets the code, so surname and name are
+            // The checks run in order and the first failure returns its code, so surname and name are
             // checked before patronymic, and patronymic before the ten answers.
-            Int32 errorCode = 0;
-            
             if (((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).txtSurname.Text.Trim() == "" ||
                 ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).txtName.Text.Trim() == "")
             {
-                errorCode = 1;
-                return errorCode;
+                return 1;
             }
             else
             {
@@ -82,8 +79,7 @@ namespace SaigakClient
                 // saved.
                 if ( ignoreLastName == false && ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).txtLasname.Text.Trim() == "" )
                 {
-                    errorCode = 2;
-                    return errorCode;
+                    return 2;
                 }
 
                 // -1 means no answer was picked. All ten task boxes must have a choice.
@@ -98,8 +94,7 @@ namespace SaigakClient
                     ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).cbTask9.SelectedIndex == -1 || 
                     ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).cbTask10.SelectedIndex == -1)
                 {
-                    errorCode = 3;
-                    return errorCode;
+                    return 3;
                 }
             }
 
@@ -117,27 +112,27 @@ namespace SaigakClient
             FirstFrm frmFirst = this.GetFrom<FirstFrm>();
             // The checks return in this order, so the first empty field decides the code the
             // caller shows.
-            if (((FirstFrm)(Application.OpenForms["FirstFrm"])).cbRaion.SelectedIndex == -1)
+            if (frmFirst.cbRaion.SelectedIndex == -1)
             {
                 return 1;
             }
-            else if (((FirstFrm)(Application.OpenForms["FirstFrm"]))._cbNameOu.Text.Trim() == "")     
+            else if (frmFirst._cbNameOu.Text.Trim() == "")     
             {
                 return 2;
             }
-            else if ( ((FirstFrm)(Application.OpenForms["FirstFrm"])).mtxtKodOu.Text.Trim() == "" || ((FirstFrm)(Application.OpenForms["FirstFrm"])).mtxtKodOu.Text.Length != 6)
+            else if ( frmFirst.mtxtKodOu.Text.Trim() == "" || frmFirst.mtxtKodOu.Text.Length != 6)
             {
                 return 3;
             }
-            else if (((FirstFrm)(Application.OpenForms["FirstFrm"])).txtFioPrepod.Text.Trim() == "")
+            else if (frmFirst.txtFioPrepod.Text.Trim() == "")
             {
                 return 4;
             }
-            else if (((FirstFrm)(Application.OpenForms["FirstFrm"])).cbClass.SelectedIndex == -1)     
+            else if (frmFirst.cbClass.SelectedIndex == -1)     
             {
                 return 5;
             }
-            else if (((FirstFrm)(Application.OpenForms["FirstFrm"])).cbLitera.SelectedIndex == 0)     
+            else if (frmFirst.cbLitera.SelectedIndex == 0)     
             {
                 return 6;
             }
