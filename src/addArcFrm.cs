@@ -57,8 +57,7 @@ namespace SaigakClient
                         foreach (DirectoryInfo di1 in subdirs)
                         {
                             //добавление папки
-                            TreeNode trd = new TreeNode();
-                            trd = tvDirXml.Nodes[0].Nodes.Add(di1.Name);
+                            TreeNode trd = tvDirXml.Nodes[0].Nodes.Add(di1.Name);
                             // Folder nodes get image 1, the folder icon.
                             trd.ImageIndex = trd.SelectedImageIndex = 1;
 
@@ -70,7 +69,7 @@ namespace SaigakClient
                                 if (fi.Exists)
                                 {                                   
                                     //добавление узлов в дирикторию
-                                    TreeNode tr = tvDirXml.Nodes[0].Nodes[trd.Index].Nodes.Add(fi.Name);
+                                    tvDirXml.Nodes[0].Nodes[trd.Index].Nodes.Add(fi.Name);
                                 }
                             }
                         }
@@ -239,7 +238,6 @@ namespace SaigakClient
             //вывод на экран информации о статусе архивации
             if(PathArc != null)
             {
-                lblArcComplete.Text = "";
                 lblArcComplete.Text = "Архив: " + PathArc + " успешно создан.";
 
                 // The pupil list is reset only once an archive was written.
