@@ -33,7 +33,7 @@ namespace SaigakClient
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.txtSurname = new System.Windows.Forms.TextBox();
             this.txtName = new System.Windows.Forms.TextBox();
-            this.txtLasname = new System.Windows.Forms.TextBox();
+            this.txtLastname = new System.Windows.Forms.TextBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.lblTask1 = new System.Windows.Forms.Label();
             this.lblTask2 = new System.Windows.Forms.Label();
@@ -99,7 +99,7 @@ namespace SaigakClient
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.txtLasname);
+            this.groupBox3.Controls.Add(this.txtLastname);
             this.groupBox3.Location = new System.Drawing.Point(12, 124);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(258, 50);
@@ -107,12 +107,12 @@ namespace SaigakClient
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "Отчество";
             // 
-            // txtLasname
+            // txtLastname
             // 
-            this.txtLasname.Location = new System.Drawing.Point(6, 19);
-            this.txtLasname.Name = "txtLasname";
-            this.txtLasname.Size = new System.Drawing.Size(246, 20);
-            this.txtLasname.TabIndex = 5;
+            this.txtLastname.Location = new System.Drawing.Point(6, 19);
+            this.txtLastname.Name = "txtLastname";
+            this.txtLastname.Size = new System.Drawing.Size(246, 20);
+            this.txtLastname.TabIndex = 5;
             // 
             // groupBox4
             // 
@@ -438,7 +438,7 @@ namespace SaigakClient
         private System.Windows.Forms.GroupBox groupBox3;
         public System.Windows.Forms.TextBox txtSurname;
         public System.Windows.Forms.TextBox txtName;
-        public System.Windows.Forms.TextBox txtLasname;
+        public System.Windows.Forms.TextBox txtLastname;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Label lblTask1;
         private System.Windows.Forms.Label lblTask2;

@@ -18,7 +18,7 @@ namespace SaigakClient
             {
                 txtSurname.Text = studentItem.SubItems[0].Text;
                 txtName.Text = studentItem.SubItems[1].Text;
-                txtLasname.Text = studentItem.SubItems[2].Text;
+                txtLastname.Text = studentItem.SubItems[2].Text;
                 for (int i = 0; i < Tasks.Length; i++)
                 {
                     Tasks[i].SelectedIndex = func.GetCbIndex(studentItem.SubItems[3 + i].Text);
@@ -67,7 +67,7 @@ namespace SaigakClient
                     String[] row = new String[3 + Tasks.Length];
                     row[0] = txtSurname.Text.Trim();
                     row[1] = txtName.Text.Trim();
-                    row[2] = txtLasname.Text.Trim();
+                    row[2] = txtLastname.Text.Trim();
                     for (int i = 0; i < Tasks.Length; i++)
                     {
                         row[3 + i] = Tasks[i].Text;

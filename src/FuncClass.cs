@@ -77,7 +77,7 @@ namespace SaigakClient
             {
                 // Passing true skips the patronymic check, so a pupil without one can still be
                 // saved.
-                if ( ignoreLastName == false && ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).txtLasname.Text.Trim() == "" )
+                if ( ignoreLastName == false && ((AddStudentDataFrm)(Application.OpenForms["AddStudentDataFrm"])).txtLastname.Text.Trim() == "" )
                 {
                     return 2;
                 }

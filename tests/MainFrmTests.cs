@@ -88,7 +88,7 @@ namespace SaigakClient.Tests
             OnDialog("AddStudentDataFrm", frm =>
             {
                 Assert.Equal("Сидоров", Find<TextBox>(frm, "txtSurname").Text);
-                Assert.Equal("Петрович", Find<TextBox>(frm, "txtLasname").Text);
+                Assert.Equal("Петрович", Find<TextBox>(frm, "txtLastname").Text);
                 Assert.Equal(new[] { 0, 1, 2, 3, 0, 1, 2, 3, 0, 1 }, Enumerable.Range(1, 10).Select(i => Find<ComboBox>(frm, "cbTask" + i).SelectedIndex));
                 Find<TextBox>(frm, "txtName").Text = "Пётр";
                 KeyUp(Find<ComboBox>(frm, "cbTask1"), Keys.D3);

@@ -128,7 +128,7 @@ namespace SaigakClient.Tests
         {
             Find<TextBox>(frm, "txtSurname").Text = surname;
             Find<TextBox>(frm, "txtName").Text = name;
-            Find<TextBox>(frm, "txtLasname").Text = lastName;
+            Find<TextBox>(frm, "txtLastname").Text = lastName;
             for (int i = 0; i < keys.Length; i++) KeyUp(Find<ComboBox>(frm, "cbTask" + (i + 1)), keys[i]);
         }
 
